@@ -1,0 +1,31 @@
+// Stand-in for ikvm.internal.Serialization of the IKVM runtime: .NET serialization of a Java
+// object, writing every instance field of its runtime type and its bases, and setting them back.
+namespace ikvm.@internal
+{
+	public static class Serialization
+	{
+		private const global::System.Reflection.BindingFlags InstanceFields = global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.DeclaredOnly;
+
+		public static void writeObject(object obj, global::System.Runtime.Serialization.SerializationInfo info)
+		{
+			for (global::System.Type type = obj.GetType(); type != typeof(global::java.lang.Object); type = type.BaseType)
+			{
+				foreach (global::System.Reflection.FieldInfo field in type.GetFields(InstanceFields))
+				{
+					info.AddValue(type.FullName + "." + field.Name, field.GetValue(obj), field.FieldType);
+				}
+			}
+		}
+
+		public static void readObject(object obj, global::System.Runtime.Serialization.SerializationInfo info)
+		{
+			for (global::System.Type type = obj.GetType(); type != typeof(global::java.lang.Object); type = type.BaseType)
+			{
+				foreach (global::System.Reflection.FieldInfo field in type.GetFields(InstanceFields))
+				{
+					field.SetValue(obj, info.GetValue(type.FullName + "." + field.Name, field.FieldType));
+				}
+			}
+		}
+	}
+}
