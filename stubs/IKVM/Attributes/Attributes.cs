@@ -40,3 +40,28 @@ namespace IKVM.Attributes
 		}
 	}
 }
+
+namespace IKVM.Attributes
+{
+	[global::System.Flags]
+	public enum Modifiers
+	{
+		Public = 0x0001,
+		Private = 0x0002,
+		Static = 0x0008,
+		Final = 0x0010,
+		Super = 0x0020,
+		Synthetic = 0x1000,
+		Enum = 0x4000
+	}
+
+	public sealed class ModifiersAttribute : global::System.Attribute
+	{
+		public readonly Modifiers modifiers;
+
+		public ModifiersAttribute(Modifiers modifiers)
+		{
+			this.modifiers = modifiers;
+		}
+	}
+}

@@ -4,11 +4,22 @@ namespace ikvm.@internal
 {
 	public static class Serialization
 	{
+		// The marker that a deserialization constructor hands to java.lang.Object's matching
+		// constructor.
+		public sealed class DummyConstructor
+		{
+			public static readonly DummyConstructor Value = new DummyConstructor();
+
+			private DummyConstructor()
+			{
+			}
+		}
+
 		private const global::System.Reflection.BindingFlags InstanceFields = global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.DeclaredOnly;
 
 		public static void writeObject(object obj, global::System.Runtime.Serialization.SerializationInfo info)
 		{
-			for (global::System.Type type = obj.GetType(); type != typeof(global::java.lang.Object); type = type.BaseType)
+			for (global::System.Type type = obj.GetType(); type != null; type = type.BaseType)
 			{
 				foreach (global::System.Reflection.FieldInfo field in type.GetFields(InstanceFields))
 				{
@@ -19,7 +30,7 @@ namespace ikvm.@internal
 
 		public static void readObject(object obj, global::System.Runtime.Serialization.SerializationInfo info)
 		{
-			for (global::System.Type type = obj.GetType(); type != typeof(global::java.lang.Object); type = type.BaseType)
+			for (global::System.Type type = obj.GetType(); type != null; type = type.BaseType)
 			{
 				foreach (global::System.Reflection.FieldInfo field in type.GetFields(InstanceFields))
 				{

@@ -6,6 +6,16 @@ namespace java.io
 	{
 		public object __n419d09ce27d40ccf8a2fb2a7;
 
+		public Serializable(object obj)
+		{
+			this.__n419d09ce27d40ccf8a2fb2a7 = obj;
+		}
+
+		public static Serializable Cast(object obj)
+		{
+			return new Serializable(obj);
+		}
+
 		public interface __Interface
 		{
 		}

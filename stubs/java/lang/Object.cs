@@ -3,5 +3,13 @@ namespace java.lang
 {
 	public class Object
 	{
+		public Object()
+		{
+		}
+
+		// What a deserialization constructor calls through Serialization.DummyConstructor.Value.
+		protected Object(global::ikvm.@internal.Serialization.DummyConstructor value)
+		{
+		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using IKVM.Attributes;
 using IKVM.Runtime;
+using WaitingPeriodType = be.fenlafen.velsavia.dorratec.common.core.v3.WaitingPeriodType;
 using javax.xml.bind.annotation;
 
 namespace be.fenlafen.velsavia.dorratec.common.v2

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Debug = System.Diagnostics.Debug;
-using RuntimeHelpers = IKVM.Runtime.RuntimeHelpers;
 using IKVM.Attributes;
 using IKVM.Runtime;
 

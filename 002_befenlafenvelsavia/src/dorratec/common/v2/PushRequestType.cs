@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Security;
 
-using RuntimeHelpers = IKVM.Runtime.RuntimeHelpers;
 using IKVM.Attributes;
 using IKVM.Runtime;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Security;
 
-using RuntimeHelpers = IKVM.Runtime.RuntimeHelpers;
 using IKVM.Attributes;
 using IKVM.Runtime;
 

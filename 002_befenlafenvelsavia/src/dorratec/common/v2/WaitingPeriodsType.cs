@@ -2,9 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using System.Security;
 
-using RuntimeHelpers = IKVM.Runtime.RuntimeHelpers;
 using IKVM.Attributes;
 using IKVM.Runtime;
+using WaitingPeriodType = be.fenlafen.velsavia.dorratec.common.core.v3.WaitingPeriodType;
 
 
 #pragma warning disable 1591

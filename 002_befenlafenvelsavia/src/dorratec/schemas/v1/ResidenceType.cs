@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using ikvm.@internal;
 using IKVM.Attributes;
+using AddressType = be.fenlafen.velsavia.dorratec.common.v2.AddressType;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Runtime.Serialization;
 using ikvm.@internal;
-using ikvm.runtime;
-using javax.xml.bind;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 using global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1;

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ikvm.@internal;
-using ikvm.runtime;
-using javax.xml.bind;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 using global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1;

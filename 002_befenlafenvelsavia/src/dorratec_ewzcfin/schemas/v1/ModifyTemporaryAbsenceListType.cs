@@ -5,7 +5,6 @@ using System.Security;
 
 using be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1;
 using ikvm.@internal;
-using global::javax.xml.bind;
 using global::javax.xml.bind.annotation;
 using global::java.io;
 using global::java.util;

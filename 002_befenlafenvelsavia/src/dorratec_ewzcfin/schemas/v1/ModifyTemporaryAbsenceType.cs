@@ -3,11 +3,10 @@ using IKVM.Attributes;
 using System.Runtime.Serialization;
 using System.Security;
 
-using be.draratro.technicalconnector.adapter;
+using be.ehealth.technicalconnector.adapter;
 using be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1;
 using ikvm.@internal;
 using global::java.io;
-using global::javax.xml.bind;
 using global::javax.xml.bind.annotation;
 using global::javax.xml.bind.annotation.adapters;
 using global::System;

@@ -6,7 +6,6 @@ using System.Security;
 using be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1;
 using ikvm.@internal;
 using global::java.io;
-using global::javax.xml.bind;
 using global::javax.xml.bind.annotation;
 using global::System;
 

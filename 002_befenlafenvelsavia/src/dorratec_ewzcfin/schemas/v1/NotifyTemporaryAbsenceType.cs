@@ -37,13 +37,13 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
 		
 		// Generated from java field NotifyTemporaryAbsenceType.temporaryAbsenceStartTime
 		[__IKVM_javax_xml_bind_annotation_XmlSchemaType(name="dateTime")]
-		[__IKVM_javax_xml_bind_annotation_adapters_XmlJavaTypeAdapter(typeof(be.draratro.technicalconnector.adapter.XmlDateTimeAdapter))]
+		[__IKVM_javax_xml_bind_annotation_adapters_XmlJavaTypeAdapter(typeof(be.ehealth.technicalconnector.adapter.XmlDateTimeAdapter))]
 		[__IKVM_javax_xml_bind_annotation_XmlElement(name="TemporaryAbsenceStartTime", required=true, type=typeof(string))]
 		protected internal global::org.joda.time.DateTime temporaryAbsenceStartTime;
 		
 		// Generated from java field NotifyTemporaryAbsenceType.temporaryAbsenceEndTime
 		[__IKVM_javax_xml_bind_annotation_XmlSchemaType(name="dateTime")]
-		[__IKVM_javax_xml_bind_annotation_adapters_XmlJavaTypeAdapter(typeof(be.draratro.technicalconnector.adapter.XmlDateTimeAdapter))]
+		[__IKVM_javax_xml_bind_annotation_adapters_XmlJavaTypeAdapter(typeof(be.ehealth.technicalconnector.adapter.XmlDateTimeAdapter))]
 		[__IKVM_javax_xml_bind_annotation_XmlElement(name="TemporaryAbsenceEndTime", type=typeof(string))]
 		protected internal global::org.joda.time.DateTime temporaryAbsenceEndTime;
 		

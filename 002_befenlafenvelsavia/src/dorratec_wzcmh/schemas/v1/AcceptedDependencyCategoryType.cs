@@ -34,7 +34,7 @@ namespace be.fenlafen.velsavia.dorratec_wzcmh.schemas.v1
 		
 		// Generated from java field AcceptedDependencyCategoryType.dependencyCategoryDate
 		[__IKVM_javax_xml_bind_annotation_XmlSchemaType(name="date")]
-		[__IKVM_javax_xml_bind_annotation_adapters_XmlJavaTypeAdapter(typeof(be.draratro.technicalconnector.adapter.XmlDateNoTzAdapter))]
+		[__IKVM_javax_xml_bind_annotation_adapters_XmlJavaTypeAdapter(typeof(be.ehealth.technicalconnector.adapter.XmlDateNoTzAdapter))]
 		[__IKVM_javax_xml_bind_annotation_XmlElement(name="DependencyCategoryDate", required=true, type=typeof(string))]
 		protected internal global::org.joda.time.DateTime dependencyCategoryDate;
 		

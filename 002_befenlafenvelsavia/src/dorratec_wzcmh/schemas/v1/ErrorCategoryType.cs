@@ -1,4 +1,3 @@
-using ikvm.lang;
 using IKVM.Attributes;
 using java.lang;
 using java.util;

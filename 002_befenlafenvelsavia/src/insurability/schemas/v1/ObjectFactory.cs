@@ -1,8 +1,6 @@
 namespace be.fenlafen.velsavia.insurability.schemas.v1
 {
 	using System;
-	using XmlElementDecl = javax.xml.bind.annotation.XmlElementDecl;
-	using XmlRegistry = javax.xml.bind.annotation.XmlRegistry;
 	
 	/// <summary> This object contains factory methods for each ␊
 	/// Java content interface and Java element interface ␊

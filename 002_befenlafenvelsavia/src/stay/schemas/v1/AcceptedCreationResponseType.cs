@@ -3,7 +3,6 @@ using be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;
-using ikvm.runtime;
 
 
 namespace be.fenlafen.velsavia.stay.schemas.v1

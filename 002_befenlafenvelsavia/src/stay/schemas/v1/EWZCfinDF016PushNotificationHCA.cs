@@ -34,7 +34,7 @@ namespace be.fenlafen.velsavia.stay.schemas.v1 {
         // type.
         [global::javax.xml.bind.annotation.XmlElementAttribute(name="ProcessingDateTime", required=true, type=typeof(string))]
         [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(name="dateTime")]
-        [global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapterAttribute(typeof(global::be.draratro.technicalconnector.adapter.XmlDateTimeAdapter))]
+        [global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapterAttribute(typeof(global::be.ehealth.technicalconnector.adapter.XmlDateTimeAdapter))]
         protected internal global::org.joda.time.DateTime processingDateTime;
         
         [global::javax.xml.bind.annotation.XmlElementAttribute(name="IndicationReport")]

@@ -3,8 +3,10 @@
 namespace javax.xml.bind.annotation
 {
 	/// <summary>
-	/// What every annotation holds: its named arguments in Java's and in .NET's spelling, or the
-	/// encoded form (a tag byte, the annotation's type descriptor, then name and value pairs).
+	/// What every annotation holds: its arguments in Java's and in .NET's spelling, or the encoded
+	/// form (a tag byte, the annotation's type descriptor, then name and value pairs). Value holds a
+	/// descriptor in some files and the annotation's value in others, so it, value, Value0 and
+	/// Value2 take any argument.
 	/// </summary>
 	public abstract class AnnotationAttribute : global::System.Attribute
 	{
@@ -14,6 +16,12 @@ namespace javax.xml.bind.annotation
 		public string[] PropOrder;
 		public bool required;
 		public bool Required;
+		public global::System.Type type;
+		public global::System.Type Type;
+		public object value;
+		public object Value;
+		public object Value0;
+		public object Value2;
 		public readonly object[] encoded;
 
 		protected AnnotationAttribute()
@@ -38,7 +46,13 @@ namespace javax.xml.bind.annotation
 
 	public sealed class XmlAccessorTypeAttribute : AnnotationAttribute
 	{
-		public readonly XmlAccessType.__Enum value;
+		public XmlAccessorTypeAttribute()
+		{
+		}
+
+		public XmlAccessorTypeAttribute(object[] encoded) : base(encoded)
+		{
+		}
 
 		public XmlAccessorTypeAttribute(XmlAccessType.__Enum value)
 		{
@@ -48,14 +62,35 @@ namespace javax.xml.bind.annotation
 
 	public sealed class XmlTypeAttribute : AnnotationAttribute
 	{
+		public XmlTypeAttribute()
+		{
+		}
+
+		public XmlTypeAttribute(object[] encoded) : base(encoded)
+		{
+		}
 	}
 
 	public sealed class XmlRootElementAttribute : AnnotationAttribute
 	{
+		public XmlRootElementAttribute()
+		{
+		}
+
+		public XmlRootElementAttribute(object[] encoded) : base(encoded)
+		{
+		}
 	}
 
 	public sealed class XmlElementAttribute : AnnotationAttribute
 	{
+		public XmlElementAttribute()
+		{
+		}
+
+		public XmlElementAttribute(object[] encoded) : base(encoded)
+		{
+		}
 	}
 
 	public sealed class XmlAttributeAttribute : AnnotationAttribute
@@ -64,10 +99,24 @@ namespace javax.xml.bind.annotation
 
 	public sealed class XmlSchemaTypeAttribute : AnnotationAttribute
 	{
+		public XmlSchemaTypeAttribute()
+		{
+		}
+
+		public XmlSchemaTypeAttribute(object[] encoded) : base(encoded)
+		{
+		}
 	}
 
 	public sealed class XmlValueAttribute : AnnotationAttribute
 	{
+		public XmlValueAttribute()
+		{
+		}
+
+		public XmlValueAttribute(object[] encoded) : base(encoded)
+		{
+		}
 	}
 
 	public sealed class XmlIDAttribute : AnnotationAttribute
@@ -76,11 +125,43 @@ namespace javax.xml.bind.annotation
 
 	public sealed class XmlRegistryAttribute : AnnotationAttribute
 	{
+		public XmlRegistryAttribute()
+		{
+		}
+
+		public XmlRegistryAttribute(object[] encoded) : base(encoded)
+		{
+		}
+	}
+
+	public sealed class XmlEnumAttribute : AnnotationAttribute
+	{
+		public XmlEnumAttribute()
+		{
+		}
+
+		public XmlEnumAttribute(object[] encoded) : base(encoded)
+		{
+		}
+	}
+
+	public sealed class XmlEnumValueAttribute : AnnotationAttribute
+	{
+		public XmlEnumValueAttribute(object[] encoded) : base(encoded)
+		{
+		}
+
+		public XmlEnumValueAttribute(string value)
+		{
+			this.value = value;
+		}
 	}
 
 	public sealed class XmlSeeAlsoAttribute : AnnotationAttribute
 	{
-		public readonly global::System.Type[] value;
+		public XmlSeeAlsoAttribute(object[] encoded) : base(encoded)
+		{
+		}
 
 		public XmlSeeAlsoAttribute(global::System.Type[] value)
 		{

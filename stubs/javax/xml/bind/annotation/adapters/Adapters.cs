@@ -4,7 +4,13 @@ namespace javax.xml.bind.annotation.adapters
 {
 	public sealed class XmlJavaTypeAdapterAttribute : global::javax.xml.bind.annotation.AnnotationAttribute
 	{
-		public readonly global::System.Type value;
+		public XmlJavaTypeAdapterAttribute()
+		{
+		}
+
+		public XmlJavaTypeAdapterAttribute(object[] encoded) : base(encoded)
+		{
+		}
 
 		public XmlJavaTypeAdapterAttribute(global::System.Type value)
 		{
