@@ -5,7 +5,7 @@ namespace IKVM.Attributes
 	{
 		public readonly string[] interfaces;
 
-		public ImplementsAttribute(string[] interfaces)
+		public ImplementsAttribute(params string[] interfaces)
 		{
 			this.interfaces = interfaces;
 		}

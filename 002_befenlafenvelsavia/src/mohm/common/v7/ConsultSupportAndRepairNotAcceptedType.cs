@@ -27,7 +27,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
         // time-of-day or zone on the value is not carried over.
         [XmlElement(name="ConsultDate", required=true, type=typeof(string))]
         [XmlSchemaType(name="date")]
-        [XmlJavaTypeAdapter(typeof(be.draratro.technicalconnector.adapter.XmlDateNoTzAdapter))]
+        [XmlJavaTypeAdapter(typeof(be.ehealth.technicalconnector.adapter.XmlDateNoTzAdapter))]
         protected internal org.joda.time.DateTime consultDate;
 
         // Optional element: when null, JAXB writes no ErrorList, and a missing element reads back

@@ -30,7 +30,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
         // evening in another zone is written with the date as held, not shifted.
         [XmlElement(name="StatusDate", required=true, type=typeof(string))]
         [XmlSchemaType(name="date")]
-        [XmlJavaTypeAdapter(typeof(be.draratro.technicalconnector.adapter.XmlDateNoTzAdapter))]
+        [XmlJavaTypeAdapter(typeof(be.ehealth.technicalconnector.adapter.XmlDateNoTzAdapter))]
         protected internal org.joda.time.DateTime statusDate;
 
         [LineNumberTable(51)]

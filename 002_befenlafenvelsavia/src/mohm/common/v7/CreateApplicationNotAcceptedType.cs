@@ -31,7 +31,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
         // preserved on a round trip.
         [XmlElement(name="StatusDate", required=true, type=typeof(string))]
         [XmlSchemaType(name="date")]
-        [XmlJavaTypeAdapter(typeof(be.draratro.technicalconnector.adapter.XmlDateNoTzAdapter))]
+        [XmlJavaTypeAdapter(typeof(be.ehealth.technicalconnector.adapter.XmlDateNoTzAdapter))]
         protected internal org.joda.time.DateTime statusDate;
 
         // Optional; unlike the status fields it may be null, which omits the ErrorList element

@@ -31,7 +31,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		"isAccident",
 		"procedure"
 	})]
-	[XmlSeeAlso(new Class[]
+	[XmlSeeAlso(new System.Type[]
 	{
 		typeof(DecisionApplicationCUType)
 	})]

@@ -5,7 +5,6 @@ using System.Security;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using be.ehealth.technicalconnector.adapter;
-using cli;
 using java.io;
 using java.lang;
 using javax.xml.bind.annotation;

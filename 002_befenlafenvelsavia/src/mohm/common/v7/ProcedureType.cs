@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using cli;
 using java.lang;
 using javax.xml.bind.annotation;
 namespace be.fenlafen.velsavia.mohm.common.v7

@@ -144,7 +144,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
 
         // OfficialAddress is a required element. NotOfficialAddress is optional and may stay null.
         [LineNumberTable(269)]
-        public virtual global::be.fenlafen.velsavia.dorratec.schemas.v1.AddressType getOfficialAddress()
+        public virtual global::be.fenlafen.velsavia.dorratec.common.v2.AddressType getOfficialAddress()
         {
             return this.officialAddress;
         }
@@ -152,13 +152,13 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
         [LineNumberTable(new byte[] {
             159, 72, 98, 104
         })]
-        public virtual void setOfficialAddress(global::be.fenlafen.velsavia.dorratec.schemas.v1.AddressType value)
+        public virtual void setOfficialAddress(global::be.fenlafen.velsavia.dorratec.common.v2.AddressType value)
         {
             this.officialAddress = value;
         }
 
         [LineNumberTable(293)]
-        public virtual global::be.fenlafen.velsavia.dorratec.schemas.v1.AddressType getNotOfficialAddress()
+        public virtual global::be.fenlafen.velsavia.dorratec.common.v2.AddressType getNotOfficialAddress()
         {
             return this.notOfficialAddress;
         }
@@ -166,7 +166,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
         [LineNumberTable(new byte[] {
             159, 66, 98, 104
         })]
-        public virtual void setNotOfficialAddress(global::be.fenlafen.velsavia.dorratec.schemas.v1.AddressType value)
+        public virtual void setNotOfficialAddress(global::be.fenlafen.velsavia.dorratec.common.v2.AddressType value)
         {
             this.notOfficialAddress = value;
         }
@@ -249,11 +249,11 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
         [XmlElement(new object[] {
             (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "OfficialAddress", "required", true
         })]
-        protected internal global::be.fenlafen.velsavia.dorratec.schemas.v1.AddressType officialAddress;
+        protected internal global::be.fenlafen.velsavia.dorratec.common.v2.AddressType officialAddress;
 
         [XmlElement(new object[] {
             (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "NotOfficialAddress"
         })]
-        protected internal global::be.fenlafen.velsavia.dorratec.schemas.v1.AddressType notOfficialAddress;
+        protected internal global::be.fenlafen.velsavia.dorratec.common.v2.AddressType notOfficialAddress;
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using IKVM.Attributes;
-using java = global::java;
-using javax = global::javax;
 
 namespace be.fenlafen.velsavia.mohm.schemas.v1
 {

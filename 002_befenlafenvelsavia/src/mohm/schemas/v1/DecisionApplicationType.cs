@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Security;
 using IKVM.Attributes;
-using java = global::java;
-using javax = global::javax;
 
 namespace be.fenlafen.velsavia.mohm.schemas.v1
 {

@@ -16,7 +16,7 @@ public class DependentPersonType : java.lang.Object, java.io.Serializable.__Inte
 	protected internal string ssin;
 	// Optional; when null, the NotOfficialAddress element is left out.
 	[javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "NotOfficialAddress" })]
-	protected internal be.fenlafen.velsavia.dorratec.schemas.v1.AddressType notOfficialAddress;
+	protected internal be.fenlafen.velsavia.dorratec.common.v2.AddressType notOfficialAddress;
 
 	public DependentPersonType()
 	{
@@ -32,12 +32,12 @@ public class DependentPersonType : java.lang.Object, java.io.Serializable.__Inte
 		ssin = value;
 	}
 
-	public virtual be.fenlafen.velsavia.dorratec.schemas.v1.AddressType getNotOfficialAddress()
+	public virtual be.fenlafen.velsavia.dorratec.common.v2.AddressType getNotOfficialAddress()
 	{
 		return notOfficialAddress;
 	}
 
-	public virtual void setNotOfficialAddress(be.fenlafen.velsavia.dorratec.schemas.v1.AddressType value)
+	public virtual void setNotOfficialAddress(be.fenlafen.velsavia.dorratec.common.v2.AddressType value)
 	{
 		notOfficialAddress = value;
 	}

@@ -1,3 +1,4 @@
+using CreateApplicationRequestType = be.fenlafen.velsavia.mohm.common.v7.CreateApplicationRequestType;
 namespace be.fenlafen.velsavia.mohm.schemas.v1;
 
 /// <summary>

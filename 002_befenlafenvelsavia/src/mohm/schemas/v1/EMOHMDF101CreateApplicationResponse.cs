@@ -1,3 +1,4 @@
+using CreateApplicationResponseType = be.fenlafen.velsavia.mohm.common.v7.CreateApplicationResponseType;
 namespace be.fenlafen.velsavia.mohm.schemas.v1 {
     /// <summary>
     /// <p>Java class for anonymous complex type.
@@ -6,7 +7,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
     [javax.xml.bind.annotation.XmlRootElement(name = "eMOHMDF101CreateApplicationResponse")]
     [javax.xml.bind.annotation.XmlType(name = "", propOrder = new[] {"messageMetadata", "createApplication"})]
     [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
-    public class EMOHMDF101CreateApplicationResponse : java.io.Serializable {
+    public class EMOHMDF101CreateApplicationResponse : java.lang.Object, java.io.Serializable.__Interface {
         // serialVersionUID must stay fixed while the field layout is unchanged, or previously
         // serialized instances will fail to deserialize.
         private const long serialVersionUID = 1L;

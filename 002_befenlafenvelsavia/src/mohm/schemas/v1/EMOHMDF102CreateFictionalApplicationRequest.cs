@@ -6,7 +6,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
     [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
     [javax.xml.bind.annotation.XmlType(name = "", propOrder = new[] {"messageMetadata", "createFictionalApplication"})]
     [javax.xml.bind.annotation.XmlRootElement(name = "eMOHMDF102CreateFictionalApplicationRequest")]
-    public class EMOHMDF102CreateFictionalApplicationRequest : java.io.Serializable {
+    public class EMOHMDF102CreateFictionalApplicationRequest : java.lang.Object, java.io.Serializable.__Interface {
         // Keep this constant unchanged unless the serialized form is meant to become incompatible
         // with older data.
         private const long serialVersionUID = 1L;

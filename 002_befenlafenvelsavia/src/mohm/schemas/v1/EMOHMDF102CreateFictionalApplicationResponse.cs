@@ -6,7 +6,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
     [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
     [javax.xml.bind.annotation.XmlType(name = "", propOrder = new[] {"messageMetadata", "createFictionalApplication"})]
     [javax.xml.bind.annotation.XmlRootElement(name = "eMOHMDF102CreateFictionalApplicationResponse")]
-    public class EMOHMDF102CreateFictionalApplicationResponse : java.io.Serializable {
+    public class EMOHMDF102CreateFictionalApplicationResponse : java.lang.Object, java.io.Serializable.__Interface {
         // Serialization version marker for java.io.Serializable; change it only when old
         // serialized forms should be rejected.
         private const long serialVersionUID = 1L;

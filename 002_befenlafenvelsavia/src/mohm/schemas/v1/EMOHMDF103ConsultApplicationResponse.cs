@@ -6,7 +6,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
     [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
     [javax.xml.bind.annotation.XmlType(name = "", propOrder = new[] {"messageMetadata", "consultApplication"})]
     [javax.xml.bind.annotation.XmlRootElement(name = "eMOHMDF103ConsultApplicationResponse")]
-    public class EMOHMDF103ConsultApplicationResponse : java.io.Serializable {
+    public class EMOHMDF103ConsultApplicationResponse : java.lang.Object, java.io.Serializable.__Interface {
         // Serialization version marker; keep it stable so stored instances stay readable.
         private const long serialVersionUID = 1L;
         // Not required in responses, so this may be absent and read back as null.

@@ -6,7 +6,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
     [javax.xml.bind.annotation.XmlRootElement(name = "eMOHMDF103ConsultapplicationRequest")]
     [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
     [javax.xml.bind.annotation.XmlType(name = "", propOrder = new[] {"messageMetadata", "consultApplication"})]
-    public class EMOHMDF103ConsultapplicationRequest : java.io.Serializable {
+    public class EMOHMDF103ConsultapplicationRequest : java.lang.Object, java.io.Serializable.__Interface {
         // Fixed serialization version for java.io.Serializable; keep it while the fields stay the
         // same.
         private const long serialVersionUID = 1L;

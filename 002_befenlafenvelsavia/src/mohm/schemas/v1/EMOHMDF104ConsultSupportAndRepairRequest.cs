@@ -6,7 +6,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
     [javax.xml.bind.annotation.XmlRootElement(name = "eMOHMDF104ConsultSupportAndRepairRequest")]
     [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
     [javax.xml.bind.annotation.XmlType(name = "", propOrder = new[] {"messageMetadata", "consultSupportAndRepair"})]
-    public class EMOHMDF104ConsultSupportAndRepairRequest : java.io.Serializable {
+    public class EMOHMDF104ConsultSupportAndRepairRequest : java.lang.Object, java.io.Serializable.__Interface {
         // Serialization version for java.io.Serializable; change it only on an incompatible field
         // change.
         private const long serialVersionUID = 1L;

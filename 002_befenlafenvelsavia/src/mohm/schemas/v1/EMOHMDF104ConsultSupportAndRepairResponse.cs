@@ -6,7 +6,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
     [javax.xml.bind.annotation.XmlRootElement(name = "eMOHMDF104ConsultSupportAndRepairResponse")]
     [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
     [javax.xml.bind.annotation.XmlType(name = "", propOrder = new[] {"messageMetadata", "consultSupportAndRepair"})]
-    public class EMOHMDF104ConsultSupportAndRepairResponse : java.io.Serializable {
+    public class EMOHMDF104ConsultSupportAndRepairResponse : java.lang.Object, java.io.Serializable.__Interface {
         // Serialization version marker; keep it stable while the field layout stays the same.
         private const long serialVersionUID = 1L;
         // Optional in the response, unlike the request, so this can be null after unmarshalling.

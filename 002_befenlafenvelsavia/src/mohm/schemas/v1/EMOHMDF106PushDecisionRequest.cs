@@ -6,7 +6,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
     [javax.xml.bind.annotation.XmlRootElement(name = "eMOHMDF106PushDecisionRequest")]
     [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
     [javax.xml.bind.annotation.XmlType(name = "", propOrder = new[] {"messageMetadata", "pushDecision"})]
-    public class EMOHMDF106PushDecisionRequest : java.io.Serializable {
+    public class EMOHMDF106PushDecisionRequest : java.lang.Object, java.io.Serializable.__Interface {
         // Fixed serialization version for java.io.Serializable; keep it as long as the fields are
         // unchanged.
         private const long serialVersionUID = 1L;

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Security;
 using be.fenlafen.velsavia.dorratec.schemas.v1;
+using AddressType = be.fenlafen.velsavia.dorratec.common.v2.AddressType;
 using IKVM.Attributes;
 using ikvm.@internal;
 using javax.xml.bind.annotation;

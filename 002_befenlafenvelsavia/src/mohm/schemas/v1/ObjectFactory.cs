@@ -26,10 +26,10 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
         }
 
         // Java: @LineNumberTable(60)
-        public virtual be.fenlafen.velsavia.mohm.schemas.v1.CreateApplicationRequestType createCreateApplicationRequestType() {
+        public virtual be.fenlafen.velsavia.mohm.common.v7.CreateApplicationRequestType createCreateApplicationRequestType() {
             // A request body type is kept apart from the top-level message class that wraps it.
             // Renaming either one breaks the matching XmlType or root element mapping.
-            return new be.fenlafen.velsavia.mohm.schemas.v1.CreateApplicationRequestType();
+            return new be.fenlafen.velsavia.mohm.common.v7.CreateApplicationRequestType();
         }
 
         // Java: @LineNumberTable(68)
@@ -38,8 +38,8 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
         }
 
         // Java: @LineNumberTable(76)
-        public virtual be.fenlafen.velsavia.mohm.schemas.v1.CreateApplicationResponseType createCreateApplicationResponseType() {
-            return new be.fenlafen.velsavia.mohm.schemas.v1.CreateApplicationResponseType();
+        public virtual be.fenlafen.velsavia.mohm.common.v7.CreateApplicationResponseType createCreateApplicationResponseType() {
+            return new be.fenlafen.velsavia.mohm.common.v7.CreateApplicationResponseType();
         }
 
         // Java: @LineNumberTable(84)
@@ -326,13 +326,13 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1 {
         }
 
         // Java: @LineNumberTable(516)
-        public virtual be.fenlafen.velsavia.mohm.schemas.v1.CreateApplicationAcceptedType createCreateApplicationAcceptedType() {
-            return new be.fenlafen.velsavia.mohm.schemas.v1.CreateApplicationAcceptedType();
+        public virtual be.fenlafen.velsavia.mohm.common.v7.CreateApplicationAcceptedType createCreateApplicationAcceptedType() {
+            return new be.fenlafen.velsavia.mohm.common.v7.CreateApplicationAcceptedType();
         }
 
         // Java: @LineNumberTable(524)
-        public virtual be.fenlafen.velsavia.mohm.schemas.v1.CreateApplicationNotAcceptedType createCreateApplicationNotAcceptedType() {
-            return new be.fenlafen.velsavia.mohm.schemas.v1.CreateApplicationNotAcceptedType();
+        public virtual be.fenlafen.velsavia.mohm.common.v7.CreateApplicationNotAcceptedType createCreateApplicationNotAcceptedType() {
+            return new be.fenlafen.velsavia.mohm.common.v7.CreateApplicationNotAcceptedType();
         }
 
         // Java: @LineNumberTable(532)

@@ -3,7 +3,6 @@ using ikvm.@internal;
 using System.Runtime.CompilerServices;
 using java.lang;
 using java.io;
-using java.lang.annotation;
 using javax.xml.bind.annotation;
 
 namespace be.fenlafen.velsavia.mohm.schemas.v1

@@ -3,10 +3,9 @@ using IKVM.Attributes;
 using ikvm.@internal;
 using java.lang;
 using java.io;
-using org.joda.time.format;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
-using be.draratro.technicalconnector.adapter;
+using be.ehealth.technicalconnector.adapter;
 
 namespace be.fenlafen.velsavia.mohm.schemas.v1
 {

@@ -2,7 +2,6 @@ using System;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;
-using ikvm.runtime;
 
 
 namespace be.fenlafen.velsavia.mohm.schemas.v1

@@ -147,6 +147,10 @@ namespace javax.xml.bind.annotation
 
 	public sealed class XmlEnumValueAttribute : AnnotationAttribute
 	{
+		public XmlEnumValueAttribute()
+		{
+		}
+
 		public XmlEnumValueAttribute(object[] encoded) : base(encoded)
 		{
 		}
