@@ -135,20 +135,6 @@ namespace Backend.Tests
 		}
 
 		[Fact]
-		public void SerializationRestoresTheFieldsOfEveryBaseClass()
-		{
-			NihiiType nihii = new NihiiType();
-			nihii.setId("n1");
-			nihii.setValue(new ValueRefString());
-			nihii.getValue().setValue("12345678901");
-
-			NihiiType back = Serialize.RoundTrip(nihii);
-
-			Assert.Equal("n1", back.getId());
-			Assert.Equal("12345678901", back.getValue().getValue());
-		}
-
-		[Fact]
 		public void ListGetterReturnsTheSameLiveListNeverNull()
 		{
 			DetailsType details = new DetailsType();

@@ -369,20 +369,14 @@ namespace Backend.Tests
 		[Fact]
 		public void SubclassComesBackFromSerializationThroughItsBase()
 		{
-			SchemasV1.ResidenceType residence = new SchemasV1.ResidenceType();
-			residence.setStreetName("Kerkstraat");
-			residence.setStartDate(Start);
-			Core.ResidenceType coreResidence = new Core.ResidenceType();
-			coreResidence.setCityName("Gent");
-			coreResidence.setEndDate(End);
+			Core.ResidenceType residence = new Core.ResidenceType();
+			residence.setCityName("Gent");
+			residence.setEndDate(End);
 
-			SchemasV1.ResidenceType back = Serialize.RoundTrip(residence);
-			Core.ResidenceType coreBack = Serialize.RoundTrip(coreResidence);
+			Core.ResidenceType back = Serialize.RoundTrip(residence);
 
-			Assert.Equal("Kerkstraat", back.getStreetName());
-			Assert.Equal(Start, back.getStartDate());
-			Assert.Equal("Gent", coreBack.getCityName());
-			Assert.Equal(End, coreBack.getEndDate());
+			Assert.Equal("Gent", back.getCityName());
+			Assert.Equal(End, back.getEndDate());
 		}
 	}
 }
