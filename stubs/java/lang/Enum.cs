@@ -35,11 +35,6 @@ namespace java.lang
 			return this.enumOrdinal;
 		}
 
-		public override string ToString()
-		{
-			return this.enumName;
-		}
-
 		// Finds the constant among those that the class's values() returns; as in Java, a null
 		// name throws NullPointerException (NullReferenceException in IKVM) and an unknown one
 		// IllegalArgumentException.
