@@ -19,22 +19,28 @@ namespace ikvm.@internal
 
 		public static void writeObject(object obj, global::System.Runtime.Serialization.SerializationInfo info)
 		{
-			for (global::System.Type type = obj.GetType(); type != null; type = type.BaseType)
+			foreach (global::System.Reflection.FieldInfo field in Fields(obj))
 			{
-				foreach (global::System.Reflection.FieldInfo field in type.GetFields(InstanceFields))
-				{
-					info.AddValue(type.FullName + "." + field.Name, field.GetValue(obj), field.FieldType);
-				}
+				info.AddValue(field.DeclaringType.FullName + "." + field.Name, field.GetValue(obj), field.FieldType);
 			}
 		}
 
 		public static void readObject(object obj, global::System.Runtime.Serialization.SerializationInfo info)
 		{
+			foreach (global::System.Reflection.FieldInfo field in Fields(obj))
+			{
+				field.SetValue(obj, info.GetValue(field.DeclaringType.FullName + "." + field.Name, field.FieldType));
+			}
+		}
+
+		// Every instance field of the object's runtime type and of each of its bases.
+		private static global::System.Collections.Generic.IEnumerable<global::System.Reflection.FieldInfo> Fields(object obj)
+		{
 			for (global::System.Type type = obj.GetType(); type != null; type = type.BaseType)
 			{
 				foreach (global::System.Reflection.FieldInfo field in type.GetFields(InstanceFields))
 				{
-					field.SetValue(obj, info.GetValue(type.FullName + "." + field.Name, field.FieldType));
+					yield return field;
 				}
 			}
 		}
