@@ -39,10 +39,7 @@ namespace IKVM.Attributes
 			this.signature = signature;
 		}
 	}
-}
 
-namespace IKVM.Attributes
-{
 	[global::System.Flags]
 	public enum Modifiers
 	{
