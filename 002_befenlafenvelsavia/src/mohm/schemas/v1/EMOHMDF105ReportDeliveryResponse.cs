@@ -48,10 +48,10 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1{
 			reportDelivery = value;
 		}
 
-		// Reference cast so .NET code can hand this object to Java APIs taking
+		// Wraps this object so .NET code can hand it to Java APIs taking
 		// java.io.Serializable.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
-		public static implicit operator global::java.io.Serializable(EMOHMDF105ReportDeliveryResponse v){return (global::java.io.Serializable) (object) v;}
+		public static implicit operator global::java.io.Serializable(EMOHMDF105ReportDeliveryResponse v){return global::java.io.Serializable.Cast(v);}
 
 		// Serialization goes through the IKVM Java serializer; field changes must stay compatible
 		// with Java serialization.
