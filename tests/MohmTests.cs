@@ -186,6 +186,8 @@ namespace Backend.Tests
 			V1.EMOHMDF105ReportDeliveryResponse deliveryResponse = new V1.EMOHMDF105ReportDeliveryResponse();
 			java.io.Serializable serializable = deliveryResponse;
 			Assert.Same(deliveryResponse, serializable.__n419d09ce27d40ccf8a2fb2a7);
+			serializable = deliveryRequest;
+			Assert.Same(deliveryRequest, serializable.__n419d09ce27d40ccf8a2fb2a7);
 			V1.EMOHMDF106PushDecisionRequest decision = factory.createEMOHMDF106PushDecisionRequest();
 			decision.setPushDecision(factory.createPushDecisionRequestType());
 			V1.EMOHMDF107PushApplicationViewRequest view = factory.createEMOHMDF107PushApplicationViewRequest();

@@ -49,10 +49,10 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1{
 			reportDelivery = value;
 		}
 
-// Lets .NET code pass this object where java.io.Serializable is expected, as a plain reference
-// cast.
+// Lets .NET code pass this object where java.io.Serializable is expected, wrapped
+// in it.
 [global::IKVM.Attributes.HideFromJavaAttribute]
-public static implicit operator global::java.io.Serializable(EMOHMDF105ReportDeliveryRequest v){return (global::java.io.Serializable) (object) v;}
+public static implicit operator global::java.io.Serializable(EMOHMDF105ReportDeliveryRequest v){return global::java.io.Serializable.Cast(v);}
 
 		// .NET serialization is routed through the IKVM Java serializer, so field layout follows
 		// Java rules and serialVersionUID.
