@@ -185,9 +185,9 @@ namespace Backend.Tests
 			deliveryRequest.setReportDelivery(delivery);
 			V1.EMOHMDF105ReportDeliveryResponse deliveryResponse = new V1.EMOHMDF105ReportDeliveryResponse();
 			java.io.Serializable serializable = deliveryResponse;
-			Assert.Same(deliveryResponse, serializable.__n419d09ce27d40ccf8a2fb2a7);
+			Assert.Same(deliveryResponse, serializable.__ref);
 			serializable = deliveryRequest;
-			Assert.Same(deliveryRequest, serializable.__n419d09ce27d40ccf8a2fb2a7);
+			Assert.Same(deliveryRequest, serializable.__ref);
 			V1.EMOHMDF106PushDecisionRequest decision = factory.createEMOHMDF106PushDecisionRequest();
 			decision.setPushDecision(factory.createPushDecisionRequestType());
 			V1.EMOHMDF107PushApplicationViewRequest view = factory.createEMOHMDF107PushApplicationViewRequest();

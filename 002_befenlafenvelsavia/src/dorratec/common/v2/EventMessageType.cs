@@ -94,7 +94,7 @@ namespace be.fenlafen.velsavia.dorratec.common.v2
                                                     public static implicit operator java.io.Serializable(EventMessageType i)
                                                     {
                                                         java.io.Serializable v;
-                                                        v.__n419d09ce27d40ccf8a2fb2a7 = (java.io.Serializable.__Interface)i;
+                                                        v.__ref = (java.io.Serializable.__Interface)i;
                                                         return v;
                                                     }
                                                     // Bridges .NET serialization to the IKVM Java-style

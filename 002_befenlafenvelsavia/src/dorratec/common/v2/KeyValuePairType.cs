@@ -81,7 +81,7 @@ namespace be.fenlafen.velsavia.dorratec.common.v2
                                             public static implicit operator global::java.io.Serializable(KeyValuePairType i)
                                             {
                                                 global::java.io.Serializable v;
-                                                v.__n419d09ce27d40ccf8a2fb2a7 = (global::java.io.Serializable.__Interface)i;
+                                                v.__ref = (global::java.io.Serializable.__Interface)i;
                                                 return v;
                                             }
                                             // Routes .NET serialization through the IKVM writer,

@@ -81,7 +81,7 @@ namespace be.fenlafen.velsavia.dorratec.common.v2 {
 		public static implicit operator global::java.io.Serializable(ResidenceType i)
 		{
 			global::java.io.Serializable v;
-			v.__n419d09ce27d40ccf8a2fb2a7 = i;
+			v.__ref = i;
 			return v;
 		}
 	}

@@ -65,7 +65,7 @@ namespace be.fenlafen.velsavia.dorratec.common.v2 {
 
 
                 v;
-			v.__n419d09ce27d40ccf8a2fb2a7 = i;
+			v.__ref = i;
 			return v;
 		}
 	}

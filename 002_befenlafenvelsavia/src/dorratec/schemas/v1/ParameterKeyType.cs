@@ -128,7 +128,7 @@ namespace be.fenlafen.velsavia.dorratec.schemas.v1
 		public static implicit operator java.io.Serializable(ParameterKeyType i)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = (object)i;
+			result.__ref = (object)i;
 			return result;
 		}
 

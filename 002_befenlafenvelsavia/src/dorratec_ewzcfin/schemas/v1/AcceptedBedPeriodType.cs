@@ -120,7 +120,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
         public static implicit operator global::java.io.Serializable(AcceptedBedPeriodType i)
         {
             global::java.io.Serializable v;
-            v.__n419d09ce27d40ccf8a2fb2a7 = i;
+            v.__ref = i;
             return v;
         }
 

@@ -79,7 +79,7 @@ public class CUAdmissionViewType : java.lang.Object, Serializable.__Interface, I
     public static implicit operator global::java.io.Serializable(CUAdmissionViewType i)
     {
         global::java.io.Serializable serializable;
-        serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+        serializable.__ref = i;
         return serializable;
     }
 

@@ -56,7 +56,7 @@ public class CancelledTemporaryAbsenceType : java.lang.Object, ISerializable, Se
     public static implicit operator global::java.io.Serializable(CancelledTemporaryAbsenceType i)
     {
         global::java.io.Serializable serializable;
-        serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+        serializable.__ref = i;
         return serializable;
     }
 

@@ -101,7 +101,7 @@ public class CreateAdmissionAcceptedResponseType : java.lang.Object, ISerializab
     public static implicit operator global::java.io.Serializable(CreateAdmissionAcceptedResponseType i)
     {
         global::java.io.Serializable serializable;
-        serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+        serializable.__ref = i;
         return serializable;
     }
 

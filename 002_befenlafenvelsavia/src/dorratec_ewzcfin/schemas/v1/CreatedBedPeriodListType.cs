@@ -57,7 +57,7 @@ public class CreatedBedPeriodListType : java.lang.Object, Serializable.__Interfa
     public static implicit operator global::java.io.Serializable(CreatedBedPeriodListType i)
     {
         global::java.io.Serializable serializable;
-        serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+        serializable.__ref = i;
         return serializable;
     }
 

@@ -57,7 +57,7 @@ public class CreatedIndicationReportListType : java.lang.Object, Serializable.__
     public static implicit operator global::java.io.Serializable(CreatedIndicationReportListType i)
     {
         global::java.io.Serializable serializable;
-        serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+        serializable.__ref = i;
         return serializable;
     }
 

@@ -57,7 +57,7 @@ public class CreatedTemporaryAbsenceListType : java.lang.Object, Serializable.__
     public static implicit operator global::java.io.Serializable(CreatedTemporaryAbsenceListType i)
     {
         global::java.io.Serializable serializable;
-        serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+        serializable.__ref = i;
         return serializable;
     }
 

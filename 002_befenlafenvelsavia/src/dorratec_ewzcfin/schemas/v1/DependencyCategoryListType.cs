@@ -55,7 +55,7 @@ public class DependencyCategoryListType : java.lang.Object, ISerializable, Seria
     public static implicit operator global::java.io.Serializable(DependencyCategoryListType i)
     {
         global::java.io.Serializable serializable;
-        serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+        serializable.__ref = i;
         return serializable;
     }
 

@@ -54,7 +54,7 @@ public class DependencyCategoryViewType : java.lang.Object, ISerializable, Seria
     public static implicit operator global::java.io.Serializable(DependencyCategoryViewType i)
     {
         global::java.io.Serializable serializable;
-        serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+        serializable.__ref = i;
         return serializable;
     }
 

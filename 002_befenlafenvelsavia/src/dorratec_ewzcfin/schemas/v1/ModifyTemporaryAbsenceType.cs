@@ -42,7 +42,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
         public static implicit operator Serializable(ModifyTemporaryAbsenceType i)
         {
             Serializable result;
-            result.__n419d09ce27d40ccf8a2fb2a7 = i;
+            result.__ref = i;
             return result;
         }
 

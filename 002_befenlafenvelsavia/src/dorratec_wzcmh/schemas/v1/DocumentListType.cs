@@ -50,7 +50,7 @@ namespace be.fenlafen.velsavia.dorratec_wzcmh.schemas.v1
 		public static implicit operator Serializable(DocumentListType i)
 		{
 			Serializable result = default(Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

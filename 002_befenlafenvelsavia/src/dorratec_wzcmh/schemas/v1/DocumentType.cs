@@ -120,7 +120,7 @@ namespace be.fenlafen.velsavia.dorratec_wzcmh.schemas.v1
 		public static implicit operator Serializable(DocumentType i)
 		{
 			Serializable result = default(Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

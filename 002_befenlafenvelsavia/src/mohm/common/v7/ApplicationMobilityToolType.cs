@@ -59,7 +59,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		public static implicit operator global::java.io.Serializable(ApplicationMobilityToolType i)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 		

@@ -80,7 +80,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
         public static implicit operator java.io.Serializable(ConsultSupportAndRepairViewType i)
         {
             java.io.Serializable result;
-            result.__n419d09ce27d40ccf8a2fb2a7 = i;
+            result.__ref = i;
             return result;
         }
 

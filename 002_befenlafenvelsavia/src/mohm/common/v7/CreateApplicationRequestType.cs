@@ -239,7 +239,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 			global::java.io.Serializable result;
 			// Wraps this object in the Java Serializable interface value so it can be passed where
 			// Java code expects java.io.Serializable.
-			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			result.__ref = obj;
 			return result;
 		}
 

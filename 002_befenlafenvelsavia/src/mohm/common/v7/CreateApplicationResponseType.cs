@@ -59,7 +59,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		public static implicit operator global::java.io.Serializable(CreateApplicationResponseType obj)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			result.__ref = obj;
 			return result;
 		}
 

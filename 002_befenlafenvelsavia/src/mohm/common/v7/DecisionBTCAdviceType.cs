@@ -217,7 +217,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		public static implicit operator Serializable(DecisionBTCAdviceType i)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

@@ -17,7 +17,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		public static implicit operator global::java.io.Serializable(StatusType i)
 		{
 			global::java.io.Serializable j;
-			j.__n419d09ce27d40ccf8a2fb2a7 = (object)i;
+			j.__ref = (object)i;
 			return j;
 		}
 	

@@ -110,7 +110,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		public static implicit operator global::java.io.Serializable(global::be.fenlafen.velsavia.mohm.common.v7.SupportAndRepairType i)
 		{
 			global::java.io.Serializable serializable = default(global::java.io.Serializable);
-			serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+			serializable.__ref = i;
 			return serializable;
 		}
 	}

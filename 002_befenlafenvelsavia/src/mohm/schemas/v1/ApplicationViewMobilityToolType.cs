@@ -91,7 +91,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
         public static implicit operator java.io.Serializable(ApplicationViewMobilityToolType i)
         {
             java.io.Serializable result = default(java.io.Serializable);
-            result.__n419d09ce27d40ccf8a2fb2a7 = i;
+            result.__ref = i;
             return result;
         }
 

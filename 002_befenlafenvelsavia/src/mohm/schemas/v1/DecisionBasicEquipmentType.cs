@@ -201,7 +201,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
         }
 
         [global::IKVM.Attributes.HideFromJava()]
-        public static implicit operator global::java.io.Serializable(DecisionBasicEquipmentType this_) { global::java.io.Serializable __ret = default(global::java.io.Serializable); __ret.__n419d09ce27d40ccf8a2fb2a7 = this_; return __ret; }
+        public static implicit operator global::java.io.Serializable(DecisionBasicEquipmentType this_) { global::java.io.Serializable __ret = default(global::java.io.Serializable); __ret.__ref = this_; return __ret; }
         
         [global::IKVM.Attributes.HideFromJava()]
         [SecurityCritical()]

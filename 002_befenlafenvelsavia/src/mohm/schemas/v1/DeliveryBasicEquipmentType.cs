@@ -106,7 +106,7 @@ public class DeliveryBasicEquipmentType : java.lang.Object, System.Runtime.Seria
 	public static implicit operator java.io.Serializable(DeliveryBasicEquipmentType i)
 	{
 		java.io.Serializable result = default(java.io.Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = (java.io.Serializable.__Interface)i;
+		result.__ref = (java.io.Serializable.__Interface)i;
 		return result;
 	}
 

@@ -46,7 +46,7 @@ public class DependentPersonType : java.lang.Object, java.io.Serializable.__Inte
 	public static implicit operator java.io.Serializable(DependentPersonType i)
 	{
 		java.io.Serializable result = default(java.io.Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = (java.io.Serializable.__Interface)i;
+		result.__ref = (java.io.Serializable.__Interface)i;
 		return result;
 	}
 

@@ -50,7 +50,7 @@ public class EMOHMDF101CreateApplicationRequest : java.lang.Object, java.io.Seri
 	public static implicit operator java.io.Serializable(EMOHMDF101CreateApplicationRequest i)
 	{
 		java.io.Serializable result = default(java.io.Serializable);
-		result.__n419d09ce27d40ccf8a2fb2a7 = (java.io.Serializable.__Interface)i;
+		result.__ref = (java.io.Serializable.__Interface)i;
 		return result;
 	}
 

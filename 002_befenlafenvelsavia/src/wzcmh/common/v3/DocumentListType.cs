@@ -93,7 +93,7 @@ namespace be.fenlafen.velsavia.wzcmh.common.v3
         public static implicit operator Serializable(global::be.fenlafen.velsavia.wzcmh.common.v3.DocumentListType i)
         {
             Serializable v;
-            v.__n419d09ce27d40ccf8a2fb2a7 = i;
+            v.__ref = i;
             return v;
         }
 

@@ -247,7 +247,7 @@ namespace be.fenlafen.velsavia.wzcmh.common.v3
         public static implicit operator Serializable(global::be.fenlafen.velsavia.wzcmh.common.v3.DocumentType i)
         {
             Serializable v;
-            v.__n419d09ce27d40ccf8a2fb2a7 = i;
+            v.__ref = i;
             return v;
         }
 

@@ -108,7 +108,7 @@ namespace be.fenlafen.velsavia.wzcmh.common.v3
 	// Lets an instance be passed wherever a java.io.Serializable is expected, by wrapping the
 	// reference without copying it.
 	[global::System.Diagnostics.DebuggerNonUserCode()]
-	public static implicit operator global::java.io.Serializable(IndicationReportType i) {global::java.io.Serializable o; o.__n419d09ce27d40ccf8a2fb2a7 = i; return o; }
+	public static implicit operator global::java.io.Serializable(IndicationReportType i) {global::java.io.Serializable o; o.__ref = i; return o; }
 	
 	// Deserialization constructor. Both branches pass the same dummy value, so the base
 	// java.lang.Object state is never built from info; the fields are restored only by readObject,

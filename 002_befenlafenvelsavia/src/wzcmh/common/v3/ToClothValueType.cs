@@ -43,7 +43,7 @@ namespace be.fenlafen.velsavia.wzcmh.common.v3
 	
 	
 	[global::System.Diagnostics.DebuggerNonUserCode()]
-	public static implicit operator global::java.io.Serializable(ToClothValueType i) {global::java.io.Serializable o; o.__n419d09ce27d40ccf8a2fb2a7 = i; return o; }
+	public static implicit operator global::java.io.Serializable(ToClothValueType i) {global::java.io.Serializable o; o.__ref = i; return o; }
 	
 	// Restores value through readObject only when info is non-null.
 	[global::System.Diagnostics.DebuggerNonUserCode()]
