@@ -100,7 +100,7 @@ namespace be.fenlafen.velsavia.dorratec.common.v2
 		{
 			// Throws if name matches no constant, for example "LONG_DATE" succeeds but "long_date"
 			// fails because the match is case-sensitive.
-			return (ParameterKeyTypeType)(object)java.lang.Enum.valueOf((java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<ParameterKeyTypeType>.Value, name);
+			return (ParameterKeyTypeType)java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<ParameterKeyTypeType>.Value, name);
 		}
 		
 		[Signature("()V")]

@@ -61,7 +61,7 @@ namespace be.fenlafen.velsavia.dorratec.schemas.v1
 		{
 			// Lookup is by exact, case-sensitive constant name; an unknown or null name throws
 			// instead of returning null.
-			return (ParameterKeyTypeType)java.lang.Enum.valueOf((java.lang.Class)ClassLiteral<ParameterKeyTypeType>.Value, name);
+			return (ParameterKeyTypeType)java.lang.Enum.valueOf(ClassLiteral<ParameterKeyTypeType>.Value, name);
 		}
 
 		[LineNumberTable(39)]

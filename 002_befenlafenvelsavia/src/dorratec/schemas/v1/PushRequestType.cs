@@ -151,7 +151,7 @@ namespace be.fenlafen.velsavia.dorratec.schemas.v1
 		public static implicit operator java.io.Serializable(PushRequestType i)
 		{
 			java.io.Serializable result;
-			result.__ref = (object)i;
+			result.__ref = i;
 			return result;
 		}
 

@@ -154,7 +154,7 @@ namespace be.fenlafen.velsavia.dorratec.schemas.v1
 		public static implicit operator java.io.Serializable(ResidenceType i)
 		{
 			java.io.Serializable result;
-			result.__ref = (object)i;
+			result.__ref = i;
 			return result;
 		}
 

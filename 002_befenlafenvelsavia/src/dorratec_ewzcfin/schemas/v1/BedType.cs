@@ -74,7 +74,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
 		{
 			// Looks up by constant name, for example "DVC_P". It throws IllegalArgumentException
 			// for "DVC-p" or any unknown name.
-			return (BedType)java.lang.Enum.valueOf((java.lang.Class)IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.BedType>.Value, name);
+			return (BedType)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.BedType>.Value, name);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(50)]

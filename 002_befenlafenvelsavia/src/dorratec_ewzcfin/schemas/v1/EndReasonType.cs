@@ -109,7 +109,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
 		{
 			// Looks up by Java constant name, not by XML value. "TEMPORARY_ABSENCE_MORE_THAN_72_H"
 			// succeeds here, while "TEMPORARY_ABSENCE_MORE_THAN_72H" only works through fromValue.
-			return (global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.EndReasonType)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.EndReasonType>.Value, name);
+			return (global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.EndReasonType)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.EndReasonType>.Value, name);
 		}
 
         // Returns the schema string, which is what appears in the XML. For
@@ -133,7 +133,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
                 global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.EndReasonType endReasonType = endReasonTypeArray[i];
 				// Compares the stored value against the argument, so a null argument never matches
 				// and falls through to the throw.
-				if (global::java.lang.String.instancehelper_equals(endReasonType.inst_value_, (object)v))
+				if (global::java.lang.String.instancehelper_equals(endReasonType.inst_value_, v))
 				{
 					return endReasonType;
 				}

@@ -85,7 +85,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
 		{
 			// Matches the Java name only. "DVC_P" is accepted here, while "DVC-p" must go through
 			// fromValue.
-			return (global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.FlemishInstitutionCategoryType)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.FlemishInstitutionCategoryType>.Value, name);
+			return (global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.FlemishInstitutionCategoryType)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.FlemishInstitutionCategoryType>.Value, name);
 		}
 
         [global::IKVM.Attributes.LineNumberTable(50)]
@@ -104,7 +104,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
 			for (int i = 0; i < num; i++)
 			{
                 global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.FlemishInstitutionCategoryType flemishInstitutionCategoryType = flemishInstitutionCategoryTypeArray[i];
-				if (global::java.lang.String.instancehelper_equals(flemishInstitutionCategoryType.inst_value_, (object)v))
+				if (global::java.lang.String.instancehelper_equals(flemishInstitutionCategoryType.inst_value_, v))
 				{
 					return flemishInstitutionCategoryType;
 				}

@@ -82,7 +82,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
         {
             // Hands .NET serialization to the IKVM Java serialization bridge, so the field set is
             // written as Java serialization would write it.
-            global::ikvm.@internal.Serialization.writeObject((object)this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, i);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo param0, StreamingContext param1)
@@ -95,7 +95,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
         {
             // The counterpart of GetObjectData. The indicationReports field is restored by the
             // same bridge.
-            global::ikvm.@internal.Serialization.readObject((object)this, i);
+            global::ikvm.@internal.Serialization.readObject(this, i);
         }
     }
 }

@@ -82,7 +82,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
         {
             // Writes the fields through IKVM's Java serialization bridge, so they match the Java
             // serialized form.
-            global::ikvm.@internal.Serialization.writeObject((object)this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, i);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo param0, StreamingContext param1)
@@ -94,7 +94,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
         protected IndicationReportViewType(SerializationInfo i, StreamingContext v)
         {
             // Restores the fields written by GetObjectData through the same bridge.
-            global::ikvm.@internal.Serialization.readObject((object)this, i);
+            global::ikvm.@internal.Serialization.readObject(this, i);
         }
     }
 }

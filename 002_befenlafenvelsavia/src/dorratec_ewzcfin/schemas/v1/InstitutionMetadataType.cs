@@ -81,7 +81,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
         protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
         {
             // Serializes both string fields through the IKVM Java serialization bridge.
-            global::ikvm.@internal.Serialization.writeObject((object)this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, i);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo param0, StreamingContext param1)
@@ -92,7 +92,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
         [global::IKVM.Attributes.HideFromJava]
         protected InstitutionMetadataType(SerializationInfo i, StreamingContext v)
         {
-            global::ikvm.@internal.Serialization.readObject((object)this, i);
+            global::ikvm.@internal.Serialization.readObject(this, i);
         }
     }
 }

@@ -61,7 +61,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
         {
             // Serialization goes through IKVM's Java bridge, so the referenced detail object must
             // be serializable too.
-            global::ikvm.@internal.Serialization.writeObject((object)this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, i);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo param0, StreamingContext param1)
@@ -72,7 +72,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
         [global::IKVM.Attributes.HideFromJava]
         protected KATZMeasurementType(SerializationInfo i, StreamingContext v)
         {
-            global::ikvm.@internal.Serialization.readObject((object)this, i);
+            global::ikvm.@internal.Serialization.readObject(this, i);
         }
     }
 }

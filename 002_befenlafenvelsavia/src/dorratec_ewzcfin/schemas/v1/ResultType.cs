@@ -85,7 +85,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
 		{
 			// Java Enum.valueOf matches the exact case-sensitive name. An unknown name throws
 			// IllegalArgumentException and null throws NullPointerException.
-			return (be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.ResultType)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.ResultType>.Value, (string)name);
+			return (be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.ResultType)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1.ResultType>.Value, name);
 		}
 		
 		// Generated from java method ResultType.ResultType(java.lang.String, int)
@@ -94,7 +94,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
 		private ResultType(string str, int i)
 			: base(str, i)
 		{
-			global::System.GC.KeepAlive((object)this);
+			global::System.GC.KeepAlive(this);
 		}
 		
 		// Generated from java method ResultType.values()

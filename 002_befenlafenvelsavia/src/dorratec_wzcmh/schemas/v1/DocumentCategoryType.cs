@@ -66,7 +66,7 @@ namespace be.fenlafen.velsavia.dorratec_wzcmh.schemas.v1
 		[LineNumberTable(38)]
 		public static DocumentCategoryType valueOf(string name)
 		{
-			return (DocumentCategoryType)(object)java.lang.Enum.valueOf((java.lang.Class)(object)IKVM.Runtime.ClassLiteral<DocumentCategoryType>.Value, name);
+			return (DocumentCategoryType)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<DocumentCategoryType>.Value, name);
 		}
 
 		[LineNumberTable(40)]

@@ -46,7 +46,7 @@ namespace be.fenlafen.velsavia.dorratec_wzcmh.schemas.v1
 		[LineNumberTable(32)]
 		public static ErrorCategoryType valueOf(string name)
 		{
-			return (ErrorCategoryType)(object)java.lang.Enum.valueOf((java.lang.Class)(object)IKVM.Runtime.ClassLiteral<ErrorCategoryType>.Value, name);
+			return (ErrorCategoryType)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<ErrorCategoryType>.Value, name);
 		}
 
 		[LineNumberTable(34)]

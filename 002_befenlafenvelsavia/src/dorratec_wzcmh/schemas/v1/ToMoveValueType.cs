@@ -62,7 +62,7 @@ namespace be.fenlafen.velsavia.dorratec_wzcmh.schemas.v1
 		// Deserialization constructor for .NET serialization; it hands field restore to the IKVM
 		// runtime so the Java serialized form is used.
 		[HideFromJava]
-		protected ToMoveValueType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject((object)this, info);
+		protected ToMoveValueType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 
 		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
 		{

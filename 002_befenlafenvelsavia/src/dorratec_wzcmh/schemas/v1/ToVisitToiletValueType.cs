@@ -61,7 +61,7 @@ namespace be.fenlafen.velsavia.dorratec_wzcmh.schemas.v1
 		// Deserialization constructor; it delegates to the IKVM runtime so the state matches the
 		// Java serialized form written by GetObjectData.
 		[HideFromJava]
-		protected ToVisitToiletValueType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject((object)this, info);
+		protected ToVisitToiletValueType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 
 		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
 		{

@@ -66,6 +66,6 @@ namespace be.fenlafen.velsavia.dorratec_wzcmh.schemas.v1
 		// Deserialization constructor; it restores state through the IKVM runtime, paired with the
 		// writeObject call above.
 		[HideFromJava]
-		protected ToWashValueType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject((object)this, info);
+		protected ToWashValueType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

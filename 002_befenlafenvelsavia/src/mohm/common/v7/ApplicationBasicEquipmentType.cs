@@ -129,7 +129,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		[global::System.Security.SecurityCritical]
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
 		{
-			global::ikvm.@internal.Serialization.writeObject((object)this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, i);
 		}
 		
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
@@ -142,7 +142,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		[global::IKVM.Attributes.HideFromJava]
 		protected ApplicationBasicEquipmentType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
 		{
-			global::ikvm.@internal.Serialization.readObject((object)this, i);
+			global::ikvm.@internal.Serialization.readObject(this, i);
 		}
 	}
 }

@@ -209,7 +209,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 				// name. "Received" finds RECEIVED, but "RECEIVED" and "received" do not. A null
 				// argument never matches, because every jvalue is non-null, so null falls through
 				// to the exception below.
-				if (global::java.lang.String.instancehelper_equals(applicationStatusType.jvalue, (object)v))
+				if (global::java.lang.String.instancehelper_equals(applicationStatusType.jvalue, v))
 				{
 					return applicationStatusType;
 				}

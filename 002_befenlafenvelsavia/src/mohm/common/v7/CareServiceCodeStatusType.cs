@@ -86,7 +86,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		/// </summary>
 		public static CareServiceCodeStatusType valueOf(string name)
 		{
-			return (CareServiceCodeStatusType)java.lang.Enum.valueOf((java.lang.Class)IKVM.Runtime.ClassLiteral<CareServiceCodeStatusType>.Value, name);
+			return (CareServiceCodeStatusType)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<CareServiceCodeStatusType>.Value, name);
 		}
 		
 

@@ -86,7 +86,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		{
 			// valueOf matches the constant name, for example "EXTENSIVE_PLUS", and throws for the
 			// wire form "Extensive_plus".
-			return (ProcedureType)java.lang.Enum.valueOf((global::java.lang.Class)ClassLiteral<ProcedureType>.Value, name);
+			return (ProcedureType)java.lang.Enum.valueOf(ClassLiteral<ProcedureType>.Value, name);
 		}
 
 		[LineNumberTable(78)]

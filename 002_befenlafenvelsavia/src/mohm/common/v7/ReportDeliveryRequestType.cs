@@ -18,7 +18,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		public static implicit operator global::java.io.Serializable(ReportDeliveryRequestType i)
 		{
 			global::java.io.Serializable j;
-			j.__ref = (object)i;
+			j.__ref = i;
 			return j;
 		}
 	

@@ -17,7 +17,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		public static implicit operator global::java.io.Serializable(SupportAndRepairDecisionType i)
 		{
 			global::java.io.Serializable j;
-			j.__ref = (object)i;
+			j.__ref = i;
 			return j;
 		}
 	

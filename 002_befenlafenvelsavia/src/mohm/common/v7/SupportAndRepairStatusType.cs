@@ -123,7 +123,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 		{
 			// Looks up by Java constant name, such as "NON_ACTIVE", not by XML text. It throws for
 			// an unknown name.
-			return (SupportAndRepairStatusType)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)(object)IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.mohm.common.v7.SupportAndRepairStatusType>.Value, name);
+			return (SupportAndRepairStatusType)global::java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.mohm.common.v7.SupportAndRepairStatusType>.Value, name);
 		}
 
 		/// <summary>
@@ -149,7 +149,7 @@ namespace be.fenlafen.velsavia.mohm.common.v7
 			while (index < count)
 			{
 				global::be.fenlafen.velsavia.mohm.common.v7.SupportAndRepairStatusType candidate = all[index];
-				if (global::java.lang.String.instancehelper_equals(candidate.valueString, (object)v))
+				if (global::java.lang.String.instancehelper_equals(candidate.valueString, v))
 				{
 					return candidate;
 				}

@@ -77,7 +77,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
     {
       // Matches the constant name, so "RENEWAL" works but the XML string "Renewal" does not. An
       // unknown name throws IllegalArgumentException.
-      return (global::be.fenlafen.velsavia.mohm.schemas.v1.ApplicationReasonType)global::java.lang.Enum.valueOf((global::java.lang.Class)IKVM.Runtime.ClassLiteral<ApplicationReasonType>.Value, name);
+      return (global::be.fenlafen.velsavia.mohm.schemas.v1.ApplicationReasonType)global::java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<ApplicationReasonType>.Value, name);
     }
     #endregion
     

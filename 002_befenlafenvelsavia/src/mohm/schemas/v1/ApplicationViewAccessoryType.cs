@@ -60,7 +60,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
         [System.Security.SecurityCritical, HideFromJava]
         protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
         {
-            Serialization.writeObject((object) this, i);
+            Serialization.writeObject(this, i);
         }
 
         void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
@@ -165,7 +165,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
         [HideFromJava]
         protected ApplicationViewAccessoryType(SerializationInfo i, StreamingContext v)
         {
-            Serialization.readObject((object) this, i);
+            Serialization.readObject(this, i);
         }
     }
 }

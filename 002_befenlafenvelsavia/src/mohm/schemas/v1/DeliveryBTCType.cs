@@ -34,7 +34,7 @@ public class DeliveryBTCType : java.lang.Object, System.Runtime.Serialization.IS
 	[IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Ljava/lang/String;>;")]
 	public virtual java.util.List getEquipmentIDs()
 	{
-		if ((object)equipmentIDs == null)
+		if (equipmentIDs == null)
 		{
 			equipmentIDs = new java.util.ArrayList();
 		}
@@ -46,7 +46,7 @@ public class DeliveryBTCType : java.lang.Object, System.Runtime.Serialization.IS
 	[IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Ljava/lang/String;>;")]
 	public virtual java.util.List getCareServiceCodes()
 	{
-		if ((object)careServiceCodes == null)
+		if (careServiceCodes == null)
 		{
 			careServiceCodes = new java.util.ArrayList();
 		}

@@ -37,7 +37,7 @@ public class DeliveryMobilityToolType : java.lang.Object, System.Runtime.Seriali
 	[IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lbe/fenlafen/velsavia/mohm/schemas/v1/DeliveryAccessoryType;>;")]
 	public virtual java.util.List getAccessories()
 	{
-		if ((object)accessories == null)
+		if (accessories == null)
 		{
 			accessories = new java.util.ArrayList();
 		}

@@ -59,7 +59,7 @@ public sealed class DeliveryStatusType : java.lang.Enum
 	// "In_error".
 	public static DeliveryStatusType valueOf(string name)
 	{
-		return (DeliveryStatusType)(object)java.lang.Enum.valueOf((java.lang.Class)(object)IKVM.Runtime.ClassLiteral<be.fenlafen.velsavia.mohm.schemas.v1.DeliveryStatusType>.Value, name);
+		return (DeliveryStatusType)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<be.fenlafen.velsavia.mohm.schemas.v1.DeliveryStatusType>.Value, name);
 	}
 
 	public string value()
@@ -83,7 +83,7 @@ public sealed class DeliveryStatusType : java.lang.Enum
 			DeliveryStatusType deliveryStatusType = array[num2];
 			// The match is done on the stored XML value with Java string equality, so "accepted"
 			// in lower case does not match.
-			if (java.lang.String.instancehelper_equals(deliveryStatusType.xmlValue, (object)v))
+			if (java.lang.String.instancehelper_equals(deliveryStatusType.xmlValue, v))
 			{
 				return deliveryStatusType;
 			}

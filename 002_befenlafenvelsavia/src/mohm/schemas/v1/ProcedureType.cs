@@ -77,7 +77,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
 		/// </summary>
 		public static ProcedureType valueOf(string name)
 		{
-			return (ProcedureType)java.lang.Enum.valueOf((java.lang.Class)IKVM.Runtime.ClassLiteral<ProcedureType>.Value, name);
+			return (ProcedureType)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<ProcedureType>.Value, name);
 		}
 
 		public string value()

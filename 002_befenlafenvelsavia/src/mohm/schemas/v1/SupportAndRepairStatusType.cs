@@ -86,7 +86,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
 		{
 			// Looks up by constant name such as "NON_ACTIVE", not by XML text such as
 			// "Non_active". A name that is not a constant makes the base Enum throw.
-			return (global::be.fenlafen.velsavia.mohm.schemas.v1.SupportAndRepairStatusType)global::java.lang.Enum.valueOf((global::java.lang.Class)global::IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.mohm.schemas.v1.SupportAndRepairStatusType>.Value, name);
+			return (global::be.fenlafen.velsavia.mohm.schemas.v1.SupportAndRepairStatusType)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.fenlafen.velsavia.mohm.schemas.v1.SupportAndRepairStatusType>.Value, name);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(79)]

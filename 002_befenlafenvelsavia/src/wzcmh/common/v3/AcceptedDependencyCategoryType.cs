@@ -96,6 +96,6 @@ namespace be.fenlafen.velsavia.wzcmh.common.v3
 		}
 
 		[HideFromJava]
-		protected AcceptedDependencyCategoryType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject((object)this, info);
+		protected AcceptedDependencyCategoryType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

@@ -123,6 +123,6 @@ namespace be.fenlafen.velsavia.wzcmh.common.v3
 		}
 
 		[HideFromJava]
-		protected CertificateType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject((object)this, info);
+		protected CertificateType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

@@ -66,6 +66,6 @@ namespace be.fenlafen.velsavia.wzcmh.common.v3
 		// Deserialization constructor; it restores state through the IKVM runtime, paired with the
 		// writeObject call above.
 		[HideFromJava]
-		protected ContinenceValueType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject((object)this, info);
+		protected ContinenceValueType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

@@ -227,6 +227,6 @@ namespace be.fenlafen.velsavia.wzcmh.common.v3
 		}
 
 		[HideFromJava]
-		protected DetailType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject((object)this, info);
+		protected DetailType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

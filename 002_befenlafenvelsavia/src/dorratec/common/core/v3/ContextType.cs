@@ -31,7 +31,7 @@ namespace be.fenlafen.velsavia.dorratec.common.core.v3
 		/// </summary>
 		public static ContextType valueOf(string name)
 		{
-			return (ContextType)java.lang.Enum.valueOf((java.lang.Class)IKVM.Runtime.ClassLiteral<ContextType>.Value, name);
+			return (ContextType)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<ContextType>.Value, name);
 		}
 
 		public string value()

@@ -70,7 +70,7 @@ namespace be.fenlafen.velsavia.dorratec.common.core.v3 {
     [global::IKVM.Attributes.Signature("()V")]
     [global::IKVM.Attributes.LineNumberTable(39)]
     private EventType(string str, int i) : base(str, i) {
-      global::System.GC.KeepAlive((object)this);
+      global::System.GC.KeepAlive(this);
       return;
     }
 
