@@ -68,7 +68,7 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
 		[global::System.Security.SecurityCritical]
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => ikvm.@internal.Serialization.writeObject(this, info);
 		
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo param0, global::System.Runtime.Serialization.StreamingContext param1) { GetObjectData(param0, param1); }
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { GetObjectData(info, context); }
 		
 		// Deserialization counterpart of GetObjectData.
 		[global::IKVM.Attributes.HideFromJava]

@@ -85,9 +85,9 @@ namespace be.fenlafen.velsavia.dorratec_ewzcfin.schemas.v1
             global::ikvm.@internal.Serialization.writeObject(this, i);
         }
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo param0, StreamingContext param1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            this.GetObjectData(param0, param1);
+            this.GetObjectData(info, context);
         }
 
         [global::IKVM.Attributes.HideFromJava]

@@ -57,7 +57,7 @@ public static implicit operator global::java.io.Serializable(EMOHMDF105ReportDel
 		// .NET serialization is routed through the IKVM Java serializer, so field layout follows
 		// Java rules and serialVersionUID.
 		[global::IKVM.Attributes.HideFromJavaAttribute, global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo v, global::System.Runtime.Serialization.StreamingContext A_2){
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo v, global::System.Runtime.Serialization.StreamingContext context){
 			global::ikvm.@internal.Serialization.writeObject(this, v);
 		}
 
@@ -69,7 +69,7 @@ public static implicit operator global::java.io.Serializable(EMOHMDF105ReportDel
 
 		// Deserialization constructor; reads through the same IKVM path that GetObjectData writes.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
-		protected EMOHMDF105ReportDeliveryRequest(global::System.Runtime.Serialization.SerializationInfo v, global::System.Runtime.Serialization.StreamingContext A_2){
+		protected EMOHMDF105ReportDeliveryRequest(global::System.Runtime.Serialization.SerializationInfo v, global::System.Runtime.Serialization.StreamingContext context){
 			global::ikvm.@internal.Serialization.readObject(this, v);
 		}
 	}

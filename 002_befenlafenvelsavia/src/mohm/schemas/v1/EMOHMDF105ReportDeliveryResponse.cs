@@ -56,7 +56,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1{
 		// Serialization goes through the IKVM Java serializer; field changes must stay compatible
 		// with Java serialization.
 		[global::IKVM.Attributes.HideFromJavaAttribute, global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo v, global::System.Runtime.Serialization.StreamingContext A_2){
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo v, global::System.Runtime.Serialization.StreamingContext context){
 			global::ikvm.@internal.Serialization.writeObject(this, v);
 		}
 
@@ -68,7 +68,7 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1{
 		// Deserialization constructor paired with GetObjectData above; both must use the IKVM
 		// path.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
-		protected EMOHMDF105ReportDeliveryResponse(global::System.Runtime.Serialization.SerializationInfo v, global::System.Runtime.Serialization.StreamingContext A_2){
+		protected EMOHMDF105ReportDeliveryResponse(global::System.Runtime.Serialization.SerializationInfo v, global::System.Runtime.Serialization.StreamingContext context){
 			global::ikvm.@internal.Serialization.readObject(this, v);
 		}
 	}

@@ -65,22 +65,22 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
 		// field state is written in place of .NET's default member walk.
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo param1, StreamingContext param2)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, param1);
+			Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo param1, StreamingContext param2)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(param1, param2);
+			GetObjectData(info, context);
 		}
 		
 		// Deserialization constructor. It refills the fields through the same helper, so the field
 		// names and types must stay in step with what writeObject stored.
 		[HideFromJava]
-		protected EMOHMDF107PushApplicationViewRequest(SerializationInfo param1, StreamingContext param2)
+		protected EMOHMDF107PushApplicationViewRequest(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, param1);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -63,22 +63,22 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
 		// Java field layout govern the stored form.
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo param1, StreamingContext param2)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, param1);
+			Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo param1, StreamingContext param2)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(param1, param2);
+			GetObjectData(info, context);
 		}
 		
 		// Restores the fields stored by GetObjectData. Renaming or retyping a field breaks reading
 		// data that was written earlier.
 		[HideFromJava]
-		protected EMOHMDF111CancelApplicationRequest(SerializationInfo param1, StreamingContext param2)
+		protected EMOHMDF111CancelApplicationRequest(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, param1);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -62,21 +62,21 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
 		// Serialization goes through IKVM so the Java field state is what gets persisted.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo param1, StreamingContext param2)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, param1);
+			Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo param1, StreamingContext param2)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(param1, param2);
+			GetObjectData(info, context);
 		}
 		
 		// Counterpart of GetObjectData. It must read back exactly the fields that were written.
 		[HideFromJava]
-		protected EMOHMDF111CancelApplicationResponse(SerializationInfo param1, StreamingContext param2)
+		protected EMOHMDF111CancelApplicationResponse(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, param1);
+			Serialization.readObject(this, info);
 		}
 	}
 }

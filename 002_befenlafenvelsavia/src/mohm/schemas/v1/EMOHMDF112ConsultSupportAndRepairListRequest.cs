@@ -63,22 +63,22 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
 		// the same.
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo param1, StreamingContext param2)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, param1);
+			Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo param1, StreamingContext param2)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(param1, param2);
+			GetObjectData(info, context);
 		}
 		
 		// Rebuilds the instance from data written by GetObjectData, and depends on the field set
 		// staying unchanged.
 		[HideFromJava]
-		protected EMOHMDF112ConsultSupportAndRepairListRequest(SerializationInfo param1, StreamingContext param2)
+		protected EMOHMDF112ConsultSupportAndRepairListRequest(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, param1);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -63,22 +63,22 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
 		// serialization.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo param1, StreamingContext param2)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, param1);
+			Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo param1, StreamingContext param2)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(param1, param2);
+			GetObjectData(info, context);
 		}
 		
 		// Reads back the state written by GetObjectData. Changing the fields breaks data written
 		// earlier.
 		[HideFromJava]
-		protected EMOHMDF112ConsultSupportAndRepairListResponse(SerializationInfo param1, StreamingContext param2)
+		protected EMOHMDF112ConsultSupportAndRepairListResponse(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, param1);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -113,22 +113,22 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
 		// reference in the stored state.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo param1, StreamingContext param2)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, param1);
+			Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo param1, StreamingContext param2)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(param1, param2);
+			GetObjectData(info, context);
 		}
 		
 		// Restores all five fields from the stored state. The field layout must match what was
 		// written.
 		[HideFromJava]
-		protected EnterpriseType(SerializationInfo param1, StreamingContext param2)
+		protected EnterpriseType(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, param1);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -117,22 +117,22 @@ namespace be.fenlafen.velsavia.mohm.schemas.v1
 		// Persists the fields, including the reasons list when it exists, through IKVM's helper.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo param1, StreamingContext param2)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, param1);
+			Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo param1, StreamingContext param2)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(param1, param2);
+			GetObjectData(info, context);
 		}
 		
 		// Restores the fields written by GetObjectData. If reasons was never created it stays null
 		// until getReasons is first called.
 		[HideFromJava]
-		protected FeedbackAccessoryType(SerializationInfo param1, StreamingContext param2)
+		protected FeedbackAccessoryType(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, param1);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -65,17 +65,17 @@ namespace be.fenlafen.velsavia.dorratec.common.core.v3 {
     // way, not through SerializationInfo entries.
     [global::System.Security.SecurityCritical]
     [global::IKVM.Attributes.HideFromJava]
-    protected virtual void GetObjectData(SerializationInfo ikvm_0, StreamingContext ikvm_1) => global::ikvm.@internal.Serialization.writeObject(this, ikvm_0);
+    protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) => global::ikvm.@internal.Serialization.writeObject(this, info);
 
     // The explicit interface member forwards to the virtual method, so subclasses can override
     // what gets written.
-    void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo ikvm_0, StreamingContext ikvm_1) {
-      this.GetObjectData(ikvm_0, ikvm_1);
+    void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) {
+      this.GetObjectData(info, context);
     }
 
     // Counterpart to GetObjectData. It restores the fields through IKVM's Java deserialization.
     [global::IKVM.Attributes.HideFromJava]
-    protected EventMessageType(SerializationInfo ikvm_0, StreamingContext ikvm_1) => global::ikvm.@internal.Serialization.readObject(this, ikvm_0);
+    protected EventMessageType(SerializationInfo info, StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
 
     // Lets the object be passed wherever a java.io.Serializable is expected.
     [global::IKVM.Attributes.HideFromJava]

@@ -73,8 +73,8 @@ namespace be.fenlafen.velsavia.dorratec.common.core.v3 {
     // Only forwards to AddressType. This class declares no GetObjectData of its own, so
     // serialization runs through the base class.
     [global::IKVM.Attributes.HideFromJava]
-    protected ResidenceType(SerializationInfo ikvm_0, StreamingContext ikvm_1)
-    : base(ikvm_0, ikvm_1) {
+    protected ResidenceType(SerializationInfo info, StreamingContext context)
+    : base(info, context) {
     }
   }
 }

@@ -65,15 +65,15 @@ namespace be.fenlafen.velsavia.dorratec.common.core.v3 {
     // Fields are written through IKVM's Java serialization.
     [global::System.Security.SecurityCritical]
     [global::IKVM.Attributes.HideFromJava]
-    protected virtual void GetObjectData(SerializationInfo ikvm_0, StreamingContext ikvm_1) => global::ikvm.@internal.Serialization.writeObject(this, ikvm_0);
+    protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) => global::ikvm.@internal.Serialization.writeObject(this, info);
 
-    void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo ikvm_0, StreamingContext ikvm_1) {
-      this.GetObjectData(ikvm_0, ikvm_1);
+    void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) {
+      this.GetObjectData(info, context);
     }
 
     // Restores numberOfYears and startYear through IKVM's Java deserialization.
     [global::IKVM.Attributes.HideFromJava]
-    protected WaitingPeriodType(SerializationInfo ikvm_0, StreamingContext ikvm_1) => global::ikvm.@internal.Serialization.readObject(this, ikvm_0);
+    protected WaitingPeriodType(SerializationInfo info, StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
 
     [global::IKVM.Attributes.HideFromJava]
     public static implicit operator global::java.io.Serializable(global::be.fenlafen.velsavia.dorratec.common.core.v3.WaitingPeriodType o) {

@@ -33,7 +33,7 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
 
 		// Deserialization constructor; SelfRefType's restores the fields of this class too.
 		[global::IKVM.Attributes.HideFromJava]
-		protected AbstractIdType(global::System.Runtime.Serialization.SerializationInfo A_0, global::System.Runtime.Serialization.StreamingContext A_1) : base(A_0, A_1)
+		protected AbstractIdType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
 		{
 		}
 	}

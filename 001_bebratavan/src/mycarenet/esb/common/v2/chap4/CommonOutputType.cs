@@ -21,9 +21,9 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo A_0, global::System.Runtime.Serialization.StreamingContext A_1)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, A_0);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
@@ -33,9 +33,9 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
 
 		// Deserialization constructor matching GetObjectData.
 		[global::IKVM.Attributes.HideFromJava]
-		protected CommonOutputType(global::System.Runtime.Serialization.SerializationInfo A_0, global::System.Runtime.Serialization.StreamingContext A_1) : this()
+		protected CommonOutputType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : this()
 		{
-			global::ikvm.@internal.Serialization.readObject(this, A_0);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -43,11 +43,11 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo A_0, global::System.Runtime.Serialization.StreamingContext A_1)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			// .NET serialization is routed through IKVM so the object is written the same way Java
 			// serialization would write it.
-			global::ikvm.@internal.Serialization.writeObject(this, A_0);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
@@ -58,9 +58,9 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
 		// Deserialization constructor paired with GetObjectData; it reads fields back through IKVM
 		// after the default constructor runs.
 		[global::IKVM.Attributes.HideFromJava]
-		protected RecordCommonInputType(global::System.Runtime.Serialization.SerializationInfo A_0, global::System.Runtime.Serialization.StreamingContext A_1) : this()
+		protected RecordCommonInputType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : this()
 		{
-			global::ikvm.@internal.Serialization.readObject(this, A_0);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

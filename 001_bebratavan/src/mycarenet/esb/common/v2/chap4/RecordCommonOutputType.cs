@@ -56,10 +56,10 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo A_0, global::System.Runtime.Serialization.StreamingContext A_1)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			// Writes the fields in Java serialization form via IKVM.
-			global::ikvm.@internal.Serialization.writeObject(this, A_0);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
@@ -69,9 +69,9 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
 
 		// Rebuilds the object from data written by GetObjectData.
 		[global::IKVM.Attributes.HideFromJava]
-		protected RecordCommonOutputType(global::System.Runtime.Serialization.SerializationInfo A_0, global::System.Runtime.Serialization.StreamingContext A_1) : this()
+		protected RecordCommonOutputType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : this()
 		{
-			global::ikvm.@internal.Serialization.readObject(this, A_0);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

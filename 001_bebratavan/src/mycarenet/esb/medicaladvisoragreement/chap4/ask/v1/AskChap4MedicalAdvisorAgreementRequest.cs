@@ -88,11 +88,11 @@ namespace be.bratavan.mycarenet.esb.medicaladvisoragreement.chap4.ask.v1
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo A_0, global::System.Runtime.Serialization.StreamingContext A_1)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			// Serializes the whole object graph via IKVM, so all referenced parts must be
 			// serializable too.
-			global::ikvm.@internal.Serialization.writeObject(this, A_0);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
@@ -102,9 +102,9 @@ namespace be.bratavan.mycarenet.esb.medicaladvisoragreement.chap4.ask.v1
 
 		// Deserialization constructor matching GetObjectData.
 		[global::IKVM.Attributes.HideFromJava]
-		protected AskChap4MedicalAdvisorAgreementRequest(global::System.Runtime.Serialization.SerializationInfo A_0, global::System.Runtime.Serialization.StreamingContext A_1) : this()
+		protected AskChap4MedicalAdvisorAgreementRequest(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : this()
 		{
-			global::ikvm.@internal.Serialization.readObject(this, A_0);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }
